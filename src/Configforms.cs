@@ -104,6 +104,7 @@ namespace SelriDor
         private void configFolderBrowseButton_Click(object sender, EventArgs e)
         {
             String configFolderPath = Utils.ReadRegistry(Constants.SECTION_KIOSK_SETTINGS, Constants.CONFIG_KEY_FOLDER_PATH);
+            this.configFolderBrowserDialog.SelectedPath = configFolderPath;
             DialogResult result = this.configFolderBrowserDialog.ShowDialog();
 
             // On cancel the text box keeps its value, and nothing reaches the registry until Save.
