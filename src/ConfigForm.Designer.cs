@@ -84,8 +84,8 @@ namespace SelriDor
             0,
             0,
             0});
-            this.configQualityNumericUpDown.ValueChanged += new System.EventHandler(this.numericUpDown1_ValueChanged);
-            this.configQualityNumericUpDown.KeyUp += new System.Windows.Forms.KeyEventHandler(this.numericUpDown1_KeyUp);
+            this.configQualityNumericUpDown.ValueChanged += new System.EventHandler(this.configQualityNumericUpDown_ValueChanged);
+            this.configQualityNumericUpDown.KeyUp += new System.Windows.Forms.KeyEventHandler(this.configQualityNumericUpDown_KeyUp);
             //
             // configQualityTrackBar
             //

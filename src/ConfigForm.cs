@@ -84,14 +84,14 @@ namespace SelriDor
             this.Close();
         }
 
-        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        private void configQualityNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
             // Setting a Value equal to the current one raises no ValueChanged, so these paired
             // handlers stop after one round trip.
             this.configQualityTrackBar.Value = Convert.ToInt32(configQualityNumericUpDown.Value);
         }
 
-        private void numericUpDown1_KeyUp(object sender, KeyEventArgs e)
+        private void configQualityNumericUpDown_KeyUp(object sender, KeyEventArgs e)
         {
             this.configQualityTrackBar.Value = Convert.ToInt32(configQualityNumericUpDown.Value);
         }
