@@ -98,13 +98,12 @@ namespace SelriDor
 
         private void configQualityTrackBar_ValueChanged(object sender, EventArgs e)
         {
-            this.configQualityNumericUpDown.Value = Convert.ToInt32(configQualityTrackBar.Value);
+            this.configQualityNumericUpDown.Value = configQualityTrackBar.Value;
         }
 
         private void configFolderBrowseButton_Click(object sender, EventArgs e)
         {
-            String configFolderPath = Utils.ReadRegistry(Constants.SECTION_KIOSK_SETTINGS, Constants.CONFIG_KEY_FOLDER_PATH);
-            this.configFolderBrowserDialog.SelectedPath = configFolderPath;
+            this.configFolderBrowserDialog.SelectedPath = Utils.ReadRegistry(Constants.SECTION_KIOSK_SETTINGS, Constants.CONFIG_KEY_FOLDER_PATH);
             DialogResult result = this.configFolderBrowserDialog.ShowDialog();
 
             // On cancel the text box keeps its value, and nothing reaches the registry until Save.
